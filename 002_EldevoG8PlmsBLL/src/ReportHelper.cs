@@ -58,7 +58,7 @@ namespace Eldevo.G8.Plms.BLL
 
         public int GetNewYqCount(DateTime dt)
         {
-            return dal.GetNewZqCount(dt);
+            return dal.GetNewYqCount(dt);
         }
 
         /// <summary>
