@@ -213,6 +213,14 @@ namespace Eldevo.G8.Plms.BLL
                     {
                         model.updateDate = dt.Rows[n]["updateDate"].ToString();
                     }
+                    if (dt.Rows[n]["Bkid"] != null && dt.Rows[n]["Bkid"].ToString() != "")
+                    {
+                        model.Bkid = int.Parse(dt.Rows[n]["Bkid"].ToString());
+                    }
+                    if (dt.Rows[n]["Bkname"] != null && dt.Rows[n]["Bkname"].ToString() != "")
+                    {
+                        model.Bkname = dt.Rows[n]["Bkname"].ToString();
+                    }
                     // Example: a row with lId 21, lMoney 10000, a date in startTime and a null
                     // pledgeInfo gives a model with lId 21, lMoney 10000, startTime as date text
                     // and pledgeInfo at its default.

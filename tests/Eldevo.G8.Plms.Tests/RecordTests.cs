@@ -78,7 +78,7 @@ namespace Eldevo.G8.Plms.Tests
             Model.bs_LoanInfos model = bll.GetModel(lId);
             Assert.Equal((3, 1234.56m, 0.015m, 6, "2026-01-05", 2, "工行", 1), (model.cId, model.lMoney, model.rate, model.loanCycle, model.startTime, model.Bkid, model.Bkname, model.isEnable));
             Model.bs_LoanInfos listed = bll.GetModelList("").Single();
-            Assert.Equal((1234.56m, 0.015m, "2026-01-05"), (listed.lMoney, listed.rate, listed.startTime));
+            Assert.Equal((1234.56m, 0.015m, "2026-01-05", 2, "工行"), (listed.lMoney, listed.rate, listed.startTime, listed.Bkid, listed.Bkname));
 
             DateTime created = new DateTime(2026, 3, 4, 5, 6, 7);
             int id = new bs_BankDetails().Add(new Model.bs_BankDetails { createDate = created, nowMoney = 10.5m });
