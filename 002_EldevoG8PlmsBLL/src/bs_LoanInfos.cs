@@ -121,7 +121,7 @@ namespace Eldevo.G8.Plms.BLL
                     // skipped the same way.
                     if (dt.Rows[n]["lId"] != null && dt.Rows[n]["lId"].ToString() != "")
                     {
-                        // lId, cId, loanCycle and isEnable are parsed from text with int.Parse, so
+                        // lId, cId, loanCycle, isEnable and Bkid are parsed from text with int.Parse, so
                         // "30" becomes 30, but non-integer text throws FormatException and no list
                         // is returned.
                         model.lId = int.Parse(dt.Rows[n]["lId"].ToString());
