@@ -93,19 +93,19 @@ namespace Eldevo.G8.Plms.BLL
 			// account. If either lookup returns null, the property access throws before anything
 			// is written.
 			int bkId = new DAL.bs_LoanInfos().GetModel(lId).Bkid;
-			Eldevo.G8.Plms.Model.bs_BankAccount model = new DAL.bs_BankAccount().GetModel(bkId);
-			Eldevo.G8.Plms.Model.bs_BankDetails model2 = new Eldevo.G8.Plms.Model.bs_BankDetails();
-			model2.bankId = model.baId;
-			model2.createDate = DateTime.Now;
-			model2.no = model.accountNo;
+			Eldevo.G8.Plms.Model.bs_BankAccount account = new DAL.bs_BankAccount().GetModel(bkId);
+			Eldevo.G8.Plms.Model.bs_BankDetails model = new Eldevo.G8.Plms.Model.bs_BankDetails();
+			model.bankId = account.baId;
+			model.createDate = DateTime.Now;
+			model.no = account.accountNo;
 			// The new balance is the account's stored total plus this amount. For example,
 			// sumMoney 10000 and useMoney 500 give nowMoney 10500, and a negative useMoney lowers
 			// it. Only the detail record is added; the account record is not written here.
-			model2.nowMoney = model.sumMoney + useMoney;
-			model2.remark = remark;
-			model2.useMoney = useMoney;
-			model2.usePeople = usePeople;
-            return dal.Add(model2);
+			model.nowMoney = account.sumMoney + useMoney;
+			model.remark = remark;
+			model.useMoney = useMoney;
+			model.usePeople = usePeople;
+            return dal.Add(model);
 		}
 
 		/// <summary>
